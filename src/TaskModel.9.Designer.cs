@@ -1,4 +1,3 @@
-[assembly: System.Data.Objects.DataClasses.EdmSchemaAttribute(DataSpace=System.Data.Metadata.Edm.DataSpace.CSSpace)]
 
 namespace Model {
     using System;
