@@ -1,0 +1,33 @@
+using System;
+using System.Configuration;
+using System.Data.EntityClient;
+using System.Data.SQLite;
+using System.IO;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+// Makes the tests' database afresh from the table script that ships with Model.
+static class TestDatabase
+{
+    public static readonly string ConnectionString =
+        ConfigurationManager.ConnectionStrings["bidfilesellEntities"].ConnectionString;
+
+    static TestDatabase()
+    {
+        Stubs.MonoEdmSchemas.Register();
+    }
+
+    public static void CreateFresh()
+    {
+        string store = new EntityConnectionStringBuilder(ConnectionString).ProviderConnectionString;
+        File.Delete(new SQLiteConnectionStringBuilder(store).DataSource);
+        using (var connection = new SQLiteConnection(store))
+        using (var command = connection.CreateCommand())
+        {
+            connection.Open();
+            command.CommandText = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "TaskModel.sql"));
+            command.ExecuteNonQuery();
+        }
+    }
+}
