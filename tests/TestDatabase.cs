@@ -15,7 +15,7 @@ static class TestDatabase
 
     static TestDatabase()
     {
-        Stubs.MonoEdmSchemas.Register();
+        Stubs.MonoEntityFramework.Register();
     }
 
     public static void CreateFresh()
@@ -23,11 +23,15 @@ static class TestDatabase
         string store = new EntityConnectionStringBuilder(ConnectionString).ProviderConnectionString;
         File.Delete(new SQLiteConnectionStringBuilder(store).DataSource);
         using (var connection = new SQLiteConnection(store))
-        using (var command = connection.CreateCommand())
         {
             connection.Open();
-            command.CommandText = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "TaskModel.sql"));
-            command.ExecuteNonQuery();
+            using (var transaction = connection.BeginTransaction())
+            using (var command = connection.CreateCommand())
+            {
+                command.CommandText = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "TaskModel.sql"));
+                command.ExecuteNonQuery();
+                transaction.Commit();
+            }
         }
     }
 }
