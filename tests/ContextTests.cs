@@ -1,3 +1,4 @@
+using System.Data;
 using System.Data.EntityClient;
 using System.Linq;
 using Model;
@@ -65,6 +66,17 @@ public class ContextTests
         using (var db = new bidfilesellEntities())
         {
             Assert.False(db.Code_Role.Any(r => r.rID == 1));
+        }
+    }
+
+    [Fact]
+    public void SecondRecordWithTheSameKeyIsRefused()
+    {
+        StoreRole();
+        using (var db = new bidfilesellEntities())
+        {
+            db.AddToCode_Role(Code_Role.CreateCode_Role(1, "agent"));
+            Assert.Throws<UpdateException>(() => db.SaveChanges());
         }
     }
 }
