@@ -1,10 +1,6 @@
 // A caller of the Model library: it makes its database afresh from the table script that ships with
 // Model, records a bidder's project with a tender notice and a cost payment, and reads them back.
 using System;
-using System.Configuration;
-using System.Data.EntityClient;
-using System.Data.SQLite;
-using System.IO;
 using System.Linq;
 using Model;
 
@@ -13,7 +9,7 @@ static class Program
     static void Main()
     {
         Stubs.MonoEntityFramework.Register();
-        CreateDatabase();
+        Database.CreateFresh();
 
         using (var db = new bidfilesellEntities())
         {
@@ -63,25 +59,6 @@ static class Program
                             Console.WriteLine("        Paid {0:0.00} on {1:yyyy-MM-dd HH:mm} by {2}", payment.payAmount, payment.payTime, payment.User_BaseInfo.bUserName);
                     }
                 }
-            }
-        }
-    }
-
-    // The host's part, as a database administrator's: a new database file with the model's tables.
-    static void CreateDatabase()
-    {
-        string store = new EntityConnectionStringBuilder(
-            ConfigurationManager.ConnectionStrings["bidfilesellEntities"].ConnectionString).ProviderConnectionString;
-        File.Delete(new SQLiteConnectionStringBuilder(store).DataSource.Replace("|DataDirectory|", AppDomain.CurrentDomain.BaseDirectory));
-        using (var connection = new SQLiteConnection(store))
-        {
-            connection.Open();
-            using (var transaction = connection.BeginTransaction())
-            using (var command = connection.CreateCommand())
-            {
-                command.CommandText = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "TaskModel.sql"));
-                command.ExecuteNonQuery();
-                transaction.Commit();
             }
         }
     }

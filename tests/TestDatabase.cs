@@ -1,17 +1,11 @@
-using System;
-using System.Configuration;
-using System.Data.EntityClient;
-using System.Data.SQLite;
-using System.IO;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
-// Makes the tests' database afresh from the table script that ships with Model.
+// Each test's database, made afresh from the table script as the example program makes its own.
 static class TestDatabase
 {
-    public static readonly string ConnectionString =
-        ConfigurationManager.ConnectionStrings["bidfilesellEntities"].ConnectionString;
+    public static readonly string ConnectionString = Database.ConnectionString;
 
     static TestDatabase()
     {
@@ -20,18 +14,6 @@ static class TestDatabase
 
     public static void CreateFresh()
     {
-        string store = new EntityConnectionStringBuilder(ConnectionString).ProviderConnectionString;
-        File.Delete(new SQLiteConnectionStringBuilder(store).DataSource);
-        using (var connection = new SQLiteConnection(store))
-        {
-            connection.Open();
-            using (var transaction = connection.BeginTransaction())
-            using (var command = connection.CreateCommand())
-            {
-                command.CommandText = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "TaskModel.sql"));
-                command.ExecuteNonQuery();
-                transaction.Commit();
-            }
-        }
+        Database.CreateFresh();
     }
 }
