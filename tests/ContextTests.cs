@@ -30,7 +30,7 @@ public class ContextTests
     public void OpensFromConnectionString()
     {
         StoreRole();
-        using (var db = new bidfilesellEntities(TestDatabase.ConnectionString))
+        using (var db = new bidfilesellEntities(Database.ConnectionString))
         {
             Assert.Equal("bidder", db.Code_Role.Single().rName);
         }
@@ -40,7 +40,7 @@ public class ContextTests
     public void OpensFromEntityConnection()
     {
         StoreRole();
-        using (var connection = new EntityConnection(TestDatabase.ConnectionString))
+        using (var connection = new EntityConnection(Database.ConnectionString))
         using (var db = new bidfilesellEntities(connection))
         {
             Assert.Equal("bidder", db.Code_Role.Single().rName);

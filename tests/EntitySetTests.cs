@@ -1,6 +1,4 @@
-using System;
 using System.Collections.Generic;
-using System.Data.Objects;
 using System.Linq;
 using Model;
 using Xunit;

@@ -8,16 +8,15 @@ using Xunit;
 
 public class RelationshipTests
 {
-    static EdmRelationshipAttribute Declaration(string name)
+    static IEnumerable<EdmRelationshipAttribute> Declarations()
     {
         return typeof(bidfilesellEntities).Assembly.GetCustomAttributes(typeof(EdmRelationshipAttribute), false)
-            .Cast<EdmRelationshipAttribute>().Single(r => r.RelationshipName == name);
+            .Cast<EdmRelationshipAttribute>();
     }
 
     public static IEnumerable<object[]> ForeignKeyRelationships()
     {
-        return typeof(bidfilesellEntities).Assembly.GetCustomAttributes(typeof(EdmRelationshipAttribute), false)
-            .Cast<EdmRelationshipAttribute>().Where(r => r.IsForeignKey).Select(r => new object[] { r.RelationshipName });
+        return Declarations().Where(r => r.IsForeignKey).Select(r => new object[] { r.RelationshipName });
     }
 
     // The navigation property of a type that leads over the relationship to the given role, if the type has one.
@@ -40,7 +39,7 @@ public class RelationshipTests
     public void DependentLinkedThroughNavigationLoadsItsPrincipal(string relationship)
     {
         TestDatabase.CreateFresh();
-        var declaration = Declaration(relationship);
+        var declaration = Declarations().Single(r => r.RelationshipName == relationship);
         var toPrincipal = Navigation(declaration.Role2Type, relationship, declaration.Role1Name);
         var toDependents = Navigation(declaration.Role1Type, relationship, declaration.Role2Name);
         var principal = Values.NewEntity(declaration.Role1Type, 1);
@@ -48,10 +47,13 @@ public class RelationshipTests
         var dependent = declaration.Role1Type == declaration.Role2Type ? principal : Values.NewEntity(declaration.Role2Type, 2);
         using (var db = new bidfilesellEntities())
         {
-            if (dependent != principal && toPrincipal != null)
-                toPrincipal.SetValue(dependent, principal, null);
-            else if (dependent != principal)
-                ((IRelatedEnd)toDependents.GetValue(principal, null)).Add(dependent);
+            if (dependent != principal)
+            {
+                if (toPrincipal != null)
+                    toPrincipal.SetValue(dependent, principal, null);
+                else
+                    ((IRelatedEnd)toDependents.GetValue(principal, null)).Add(dependent);
+            }
             db.AddObject(declaration.Role2Type.Name, dependent);
             db.SaveChanges();
         }

@@ -5,8 +5,6 @@ using Xunit;
 // Each test's database, made afresh from the table script as the example program makes its own.
 static class TestDatabase
 {
-    public static readonly string ConnectionString = Database.ConnectionString;
-
     static TestDatabase()
     {
         Stubs.MonoEntityFramework.Register();
